@@ -1,0 +1,10 @@
+namespace MoPub
+{
+	public enum IAPEngagementType
+	{
+		NONE,
+		OVERLAY,
+		END_CARD,
+		AUTOMATIC
+	}
+}
